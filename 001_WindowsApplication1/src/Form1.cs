@@ -69,7 +69,7 @@ namespace WindowsApplication1
         private void Button1_Click(object sender, System.EventArgs e)
         {
             // A new library object is created on every click; none is kept between clicks.
-            ClassLibrary1.Class1 obj = new ClassLibrary1.Class1();
+            GreetingFormatter obj = new GreetingFormatter();
             Interaction.MsgBox(obj.GetMessage("Jordan", "Smith"));
         }
     }
