@@ -27,7 +27,7 @@ namespace WindowsApplication1
             // Components are released only on an explicit Dispose, not from the finalizer.
             if (disposing)
             {
-                if (!(components == null))
+                if (components != null)
                 {
                     components.Dispose();
                 }
@@ -69,8 +69,7 @@ namespace WindowsApplication1
         private void Button1_Click(object sender, System.EventArgs e)
         {
             // A new library object is created on every click; none is kept between clicks.
-            GreetingFormatter obj = new GreetingFormatter();
-            Interaction.MsgBox(obj.GetMessage("Jordan", "Smith"));
+            Interaction.MsgBox(new GreetingFormatter().GetMessage("Jordan", "Smith"));
         }
     }
 }
